@@ -218,10 +218,11 @@ namespace EnglishWordsMemorizer
                 {
                     if (selectedRow != null)
                     {
+                        // Every word of the row's section goes with it.
                         for (int i = 0; i < ListOfWords.lstAllWords.Count; i++)
                         {
                             Words word = ListOfWords.lstAllWords[i];
-                            if (selectedRow.Cells[0].Value != null && selectedRow.Cells[0].Value.ToString() == word.Id.ToString())
+                            if (selectedRow.Cells[1].Value != null && selectedRow.Cells[1].Value.ToString() == word.Section)
                             {
                                 ListOfWords.lstAllWords.RemoveAt(i);
                                 i--;

@@ -40,7 +40,8 @@ namespace EnglishWordsMemorizer.AppCode
 				foreach( Words word in wordToCheck )
 				{
 					// One row per distinct section, carrying the Id of the first word found in it.
-					if( !lstSection.Contains( word.Section ) )
+					// Words of a new language have no section.
+					if( word.Section != null && !lstSection.Contains( word.Section ) )
 					{
 						form.tabSection_gridView.Rows.Add( word.Id, word.Section );
 						lstSection.Add( word.Section );
@@ -66,13 +67,18 @@ namespace EnglishWordsMemorizer.AppCode
 				if(row.Cells[0].Value != null ) int.TryParse( row.Cells[0].Value.ToString(), out id );
 				string section = row.Cells[1].Value.ToString();
 				
-				// A nonzero Id sets the section only on the word with that Id.
+				// A nonzero Id renames the section of the word with that Id on all its words.
 				if( id != 0 )
 				{
 					// id means that row already exists
+					string oldSection = null;
 					foreach( Words word in ListOfWords.lstAllWords )
 					{
-						if( word.Id == id )
+						if( word.Id == id ) oldSection = word.Section;
+					}
+					foreach( Words word in ListOfWords.lstAllWords )
+					{
+						if( oldSection != null && word.Section == oldSection )
 						{
 							word.Section = section.Trim();
 						}
@@ -87,6 +93,7 @@ namespace EnglishWordsMemorizer.AppCode
 					// instead of adding another.
 					row.Cells[0].Value = wordNew.Id;
 					wordNew.Section = section.Trim();
+					wordNew.LanguageWordList = new List<LanguageWords>();
 					ListOfWords.lstAllWords.Add( wordNew );
 				}
 				// The file is rewritten once for every row that has a section.
@@ -211,8 +218,9 @@ namespace EnglishWordsMemorizer.AppCode
 			List<Words> wordToCheck = ListOfWords.lstAllWords;
 			foreach( Words word in wordToCheck )
 			{
-				// Distinct sections in first-seen order, compared with case.
-				if( !listOfSections.Contains( word.Section ) )
+				// Distinct sections in first-seen order, compared with case. Words of a new
+				// language have no section.
+				if( word.Section != null && !listOfSections.Contains( word.Section ) )
 					listOfSections.Add( word.Section );
 			}
 
