@@ -306,6 +306,9 @@ namespace EnglishWordsMemorizer
 
         private void menuExit_Click(object sender, EventArgs e)
         {
+            // The tray icon is taken out of the tray first: left to its finalizer after
+            // Application.Exit, it keeps the process from ending.
+            niSuperIcon.Dispose();
             Application.Exit();
         }
 

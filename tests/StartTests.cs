@@ -19,6 +19,7 @@ public class StartTests
             Assert.Equal(new object[] { "Simple Words", "Hard Words" }, Ui.Items(form.tabOptions_drpWordSection));
             Assert.Equal(new[] { "sun/solnce" }, Ui.Rows(form.tabManageW_dataGridView));
             Assert.Equal(Resource1.About, Ui.Get<Label>(form, "tabAbout_lblAbout").Text);
+            Ui.Call(form, "menuExit_Click");
         });
         Assert.Contains("<Word>solnce</Word>", File.ReadAllText(Ui.WordsFile));
     }
@@ -31,6 +32,7 @@ public class StartTests
             Form1 form = Ui.Open<Form1>();
             Assert.False(form.Visible);
             Assert.True(Ui.Get<NotifyIcon>(form, "niSuperIcon").Visible);
+            Ui.Call(form, "menuExit_Click");
         });
     }
 
@@ -46,6 +48,7 @@ public class StartTests
             Assert.Equal("sun", Ui.Get<Label>(saver, "lblUpWord").Text);
             Assert.Equal("solnce", Ui.Get<Label>(saver, "lblDownWord").Text);
             Assert.True(saver.moveTimer.Enabled);
+            Ui.Call(saver, "ScreenSaverForm_Close");
         });
     }
 }

@@ -94,7 +94,7 @@ static class Ui
         return text;
     }
 
-    /// <summary>Runs the program's start with the arguments; inspect gets its first form, then it is closed.</summary>
+    /// <summary>Runs the program's start with the arguments; inspect looks at its forms and ends it as a user would.</summary>
     public static void RunProgram(string[] args, Action inspect)
     {
         Exception failure = null;
@@ -105,7 +105,12 @@ static class Ui
             try { inspect(); }
             catch (Exception ex) { failure = ex; }
             foreach (Form form in Application.OpenForms)
-                if (form is Form1 || form is ScreenSaverForm) { form.Close(); break; }
+                if ((form is Form1 || form is ScreenSaverForm) && !form.IsDisposed)
+                {
+                    failure = failure ?? new Exception("the program did not end");
+                    form.Close();
+                    break;
+                }
         };
         timer.Start();
         Call(typeof(Form1).Assembly.GetType("EnglishWordsMemorizer.Program"), "Main", new object[] { args });
