@@ -22,6 +22,26 @@ public class ManageWordsTests
     }
 
     [Fact]
+    public void GridReloadAfterTypingInNewRowListsEveryWord()
+    {
+        using (Form1 form = Ui.Start())
+        {
+            form.Show();
+            DataGridView grid = form.tabManageW_dataGridView;
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "star";
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+            Ui.Call(form, "tabManageW_btnSave_Click");
+            form.tabManageW_cbSelectWSection.SelectedItem = "Hard Words";
+            Assert.Equal(new[] { "moon/luna" }, Ui.Rows(grid));
+            form.tabManageW_cbSelectWSection.SelectedItem = "Simple Words";
+            Assert.Equal(new[] { "sun/solnce", "star/" }, Ui.Rows(grid));
+        }
+    }
+
+    [Fact]
     public void FilterKeepsRowsWithTextInEitherWordIgnoringCase()
     {
         using (Form1 form = Ui.Start())

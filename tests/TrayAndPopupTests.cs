@@ -26,6 +26,22 @@ public class TrayAndPopupTests
     }
 
     [Fact]
+    public void PopupReadsOptionsComboTextAfterEscapeClearsSelection()
+    {
+        using (Form1 form = Ui.Start())
+        {
+            form.tabOptions_drpWordSection.SelectedItem = "Hard Words";
+            form.tabOptions_drpLangFrom.SelectedItem = "RU";
+            form.tabOptions_drpLangTo.SelectedItem = "EN";
+            // Mono's own handler of a key pressed in an editable combo, Escape included, drops the selection and keeps the text.
+            foreach (ComboBox combo in new[] { form.tabOptions_drpWordSection, form.tabOptions_drpLangFrom, form.tabOptions_drpLangTo })
+                Ui.Call(combo, "OnTextKeyPress", null, new KeyPressEventArgs((char)27));
+            Ui.Call(form, "menuNextWord_Click");
+            Assert.Equal("luna", Ui.Get<Label>(Ui.Get<NotificationForm>(form, "frmWordShower"), "lblUpWord").Text);
+        }
+    }
+
+    [Fact]
     public void PopupGrowsInCornerAndItsMicrophoneSpeaksTheUpperWord()
     {
         using (Form1 form = Ui.Start())

@@ -45,6 +45,7 @@ namespace EnglishWordsMemorizer.AppCode
 			string languageFrom = form.tabManageW_cbLanguageFrom.SelectedItem.ToString();
 			string languageTo = form.tabManageW_cbLanguageTo.SelectedItem.ToString();
 
+			form.tabManageW_dataGridView.Rows.Clear();
 			form.tabManageW_dataGridView.Columns.Clear();
 
 			// Column 0 holds the word Id and stays hidden; columns 1 and 2 hold the word in the two

@@ -447,10 +447,10 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadOptionsWordList( Form1 form )
 		{
 			string section = null;
-			section = form.tabOptions_drpWordSection.SelectedItem.ToString();
+			section = form.tabOptions_drpWordSection.Text;
 			// Kept static so NotificationForm can read the chosen pair.
-			languageFrom = form.tabOptions_drpLangFrom.SelectedItem.ToString();
-			languageTo = form.tabOptions_drpLangTo.SelectedItem.ToString();
+			languageFrom = form.tabOptions_drpLangFrom.Text;
+			languageTo = form.tabOptions_drpLangTo.Text;
 			if( ListOfWords.lstAllWords.Count > 0 )
 			{
 				allWords = ListOfWords.GetListBySection( section, languageFrom, languageTo );
