@@ -240,12 +240,12 @@ namespace EnglishWordsMemorizer
 
             //reload manage words section
             tabManageW_cbSelectWSection.DataSource = Words.GetAllWordSections();
-            // Index 0 requires at least one section to remain; with none left, setting it throws.
-            tabManageW_cbSelectWSection.SelectedIndex = 0;
+            // Index 0 is chosen only while a section remains.
+            if (tabManageW_cbSelectWSection.Items.Count > 0) tabManageW_cbSelectWSection.SelectedIndex = 0;
           
             //reload options word section
             tabOptions_drpWordSection.DataSource = Words.GetAllWordSections();
-            tabOptions_drpWordSection.SelectedIndex = 0;
+            if (tabOptions_drpWordSection.Items.Count > 0) tabOptions_drpWordSection.SelectedIndex = 0;
         }
 
         private void tab_Section_btnRemoveLang_Click(object sender, EventArgs e)
@@ -284,17 +284,17 @@ namespace EnglishWordsMemorizer
 
             //reload languages
             tabManageW_cbLanguageFrom.DataSource = ListOfWords.GetAllLanguages();
-            // Index 1 on the "to" lists requires at least two languages after the removal, so the
-            // default "to" differs from the default "from".
-            tabManageW_cbLanguageFrom.SelectedIndex = 0;
+            // With two languages or more left, index 1 on the "to" lists makes the default "to"
+            // differ from the default "from"; with one, both show it.
+            if (tabManageW_cbLanguageFrom.Items.Count > 0) tabManageW_cbLanguageFrom.SelectedIndex = 0;
             tabManageW_cbLanguageTo.DataSource = ListOfWords.GetAllLanguages();
-            tabManageW_cbLanguageTo.SelectedIndex = 1; 
+            if (tabManageW_cbLanguageTo.Items.Count > 1) tabManageW_cbLanguageTo.SelectedIndex = 1;
 
             //reload language options
             tabOptions_drpLangFrom.DataSource = ListOfWords.GetAllLanguages();
-            tabOptions_drpLangFrom.SelectedIndex = 0;
+            if (tabOptions_drpLangFrom.Items.Count > 0) tabOptions_drpLangFrom.SelectedIndex = 0;
             tabOptions_drpLangTo.DataSource = ListOfWords.GetAllLanguages();
-            tabOptions_drpLangTo.SelectedIndex = 1;
+            if (tabOptions_drpLangTo.Items.Count > 1) tabOptions_drpLangTo.SelectedIndex = 1;
         }
 
 

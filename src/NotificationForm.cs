@@ -53,15 +53,18 @@ namespace EnglishWordsMemorizer
 			SpeechLib.SpVoice speechVoice = new SpeechLib.SpVoiceClass();
 			SpeechLib.SpFileStream speechFile = new SpeechLib.SpFileStreamClass();
 
-			speechVoice.Voice = speechVoice.GetVoices( "", "" ).Item( 1 );
+			// The second voice where there is one, else the only one.
+			var voices = speechVoice.GetVoices( "", "" );
+			speechVoice.Voice = voices.Item( Math.Min( 1, voices.Count - 1 ) );
 			speechVoice.Volume = 100;
 			speechVoice.Speak( lblUpWord.Text, 0 );
 		}
 		public void ShowMe()
 		{
 			ShowNewWord();
-			// A disposed form cannot be shown again, so stop before changing its size or position.
-			if( this.IsDisposed )
+			// A disposed form cannot be shown again, and with no word of the chosen section and
+			// languages there is none to show, so stop before changing its size or position.
+			if( this.IsDisposed || Options.allWords == null || Options.allWords.Count == 0 )
 			{
 				return;
 			}
@@ -81,6 +84,7 @@ namespace EnglishWordsMemorizer
 		{
 			form = Form1.myForm1;
 			options.LoadOptionsWordList( form );
+			if( Options.allWords == null || Options.allWords.Count == 0 ) return;
 
 			// Show first English word
 			int item = rd.Next( 0, Options.allWords.Count );

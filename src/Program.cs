@@ -28,10 +28,12 @@ namespace EnglishWordsMemorizer
             if (arg != null && arg.ToLower() == "/s")
             {
                 ListOfWords.LoadWords();
+                // With one language it is both; with no language or section there is no word.
                 List<string> languages = ListOfWords.GetAllLanguages();
-                Options.languageFrom = languages[0];
-                Options.languageTo = languages[1];
-                Options.allWords = ListOfWords.GetListBySection(Words.GetAllWordSections()[0], Options.languageFrom, Options.languageTo);
+                List<string> sections = Words.GetAllWordSections();
+                Options.languageFrom = languages.Count > 0 ? languages[0] : "";
+                Options.languageTo = languages.Count > 1 ? languages[1] : Options.languageFrom;
+                Options.allWords = ListOfWords.GetListBySection(sections.Count > 0 ? sections[0] : "", Options.languageFrom, Options.languageTo);
 
                 ScreenSaverForm screenSaver = new ScreenSaverForm();
                 screenSaver.moveTimer.Start();

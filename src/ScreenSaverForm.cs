@@ -36,6 +36,8 @@ namespace EnglishWordsMemorizer
 		/// </summary>
 		private void ShowNewWord()
 		{
+			// With no word to show the screen stays black.
+			if( Options.allWords.Count == 0 ) return;
 			int item = rd.Next( 0, Options.allWords.Count );
 			lblUpWord.Text = Options.allWords[item].GetWordByLanguage( Options.languageFrom ).ToLower();
 			lblDownWord.Text = Options.allWords[item].GetWordByLanguage( Options.languageTo ).ToLower();

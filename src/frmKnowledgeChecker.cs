@@ -34,6 +34,12 @@ namespace EnglishWordsMemorizer
 		private void ShowNewWord()
 		{
 			options.LoadOptionsWordList( Form1.myForm1 );
+			// With no word of the chosen section and languages there is none to ask or check.
+			if( Options.allWords == null || Options.allWords.Count == 0 )
+			{
+				btnCheck.Enabled = false;
+				return;
+			}
 
 			int item = rd.Next( 0, Options.allWords.Count );
 			lblWord.Text = Options.allWords[item].GetWordByLanguage( Options.languageFrom ).ToLower();

@@ -39,6 +39,12 @@ public class SectionsTests
             Assert.Empty(Ui.Rows(form.tabManageW_dataGridView));
             Ui.Call(form, "menuNextWord_Click");
             Assert.Equal("sun", Ui.Get<Label>(Ui.Get<NotificationForm>(form, "frmWordShower"), "lblUpWord").Text);
+            // A section with no words yet, chosen in Options: no word to show or to ask.
+            form.tabOptions_drpWordSection.SelectedItem = "Animals";
+            Ui.Call(form, "menuNextWord_Click");
+            Ui.Call(form, "menuPractice_Click");
+            using (frmKnowledgeChecker practice = Ui.Open<frmKnowledgeChecker>())
+                Assert.False(Ui.Get<Button>(practice, "btnCheck").Enabled);
         }
         using (Form1 form = new Form1(null))
         {
@@ -59,6 +65,18 @@ public class SectionsTests
             Assert.Equal(new object[] { "Hard Words" }, Ui.Items(form.tabManageW_cbSelectWSection));
             Assert.Equal(new object[] { "Hard Words" }, Ui.Items(form.tabOptions_drpWordSection));
             Assert.DoesNotContain("Simple Words", File.ReadAllText(Ui.WordsFile));
+            // The last section too: no section is left to choose, and the program starts on the empty list.
+            form.tabSection_gridView.Rows[0].Selected = true;
+            Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "tabSection_btnRemove_Click"));
+            Assert.Empty(Ui.Items(form.tabManageW_cbSelectWSection));
+            Ui.Call(form, "tabManageW_btnSave_Click");
+        }
+        using (Form1 form = new Form1(null))
+        {
+            Options.allWords = null; // as in a new process
+            Assert.Empty(ListOfWords.lstAllWords);
+            Ui.Call(form, "menuNextWord_Click");
+            Assert.False(Ui.Get<NotificationForm>(form, "frmWordShower").Visible);
         }
     }
 
@@ -92,6 +110,17 @@ public class SectionsTests
             Assert.Equal(2, ListOfWords.lstAllWords.Count);
             Assert.Equal(new object[] { "EN", "RU" }, Ui.Items(form.tabOptions_drpLangTo));
             Assert.DoesNotContain("Stern", File.ReadAllText(Ui.WordsFile));
+            // Down to one language, it is both From and To, there and at the next start.
+            form.tabSection_txbAddLang.Text = "De";
+            Ui.Call(form, "tabSection_btnAddLanguage_Click");
+            Ui.Get<TextBox>(form, "tabSection_tbxRemoveLanguage").Text = "RU";
+            Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "tab_Section_btnRemoveLang_Click"));
+            Assert.Equal("DE", form.tabManageW_cbLanguageTo.Text);
+        }
+        using (Form1 form = new Form1(null))
+        {
+            Assert.Equal("DE", form.tabOptions_drpLangTo.Text);
+            Assert.Equal("DE", form.tabManageW_cbLanguageFrom.Text);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using EnglishWordsMemorizer;
@@ -48,6 +49,16 @@ public class StartTests
             Assert.Equal("sun", Ui.Get<Label>(saver, "lblUpWord").Text);
             Assert.Equal("solnce", Ui.Get<Label>(saver, "lblDownWord").Text);
             Assert.True(saver.moveTimer.Enabled);
+            Ui.Call(saver, "ScreenSaverForm_Close");
+        });
+        // One language and no section: a black screen.
+        ListOfWords.lstAllWords.Clear();
+        ListOfWords.lstAllWords.Add(new Words { Id = 1, LanguageWordList = new List<LanguageWords> { new LanguageWords { Language = "De" } } });
+        ListOfWords.SaveWords();
+        Ui.RunProgram(new[] { "/s" }, () =>
+        {
+            ScreenSaverForm saver = Ui.Open<ScreenSaverForm>();
+            Assert.Equal("", Ui.Get<Label>(saver, "lblUpWord").Text);
             Ui.Call(saver, "ScreenSaverForm_Close");
         });
     }

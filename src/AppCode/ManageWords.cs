@@ -17,11 +17,11 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadManageLanguageList( Form1 form )
 		{
 			form.tabManageW_cbLanguageFrom.DataSource = ListOfWords.GetAllLanguages();
-			form.tabManageW_cbLanguageFrom.SelectedIndex = 0;
+			if( form.tabManageW_cbLanguageFrom.Items.Count > 0 ) form.tabManageW_cbLanguageFrom.SelectedIndex = 0;
 
 			form.tabManageW_cbLanguageTo.DataSource = ListOfWords.GetAllLanguages();
-			// By default From and To are the first two distinct languages.
-			form.tabManageW_cbLanguageTo.SelectedIndex = 1;
+			// By default From and To are the first two distinct languages; with one, both show it.
+			if( form.tabManageW_cbLanguageTo.Items.Count > 1 ) form.tabManageW_cbLanguageTo.SelectedIndex = 1;
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadManageWordSectionList( Form1 form )
 		{
 			form.tabManageW_cbSelectWSection.DataSource = Words.GetAllWordSections();
-			form.tabManageW_cbSelectWSection.SelectedIndex = 0;
+			if( form.tabManageW_cbSelectWSection.Items.Count > 0 ) form.tabManageW_cbSelectWSection.SelectedIndex = 0;
 		}
 
 		/// <summary>
@@ -66,6 +66,9 @@ namespace EnglishWordsMemorizer.AppCode
 		/// </summary>
 		public void SaveManagedWordsIntoXML( Form1 form )
 		{
+			// With no section or language to choose, the grid's words have none to be saved under.
+			if( form.tabManageW_cbSelectWSection.SelectedItem == null || form.tabManageW_cbLanguageFrom.SelectedItem == null || form.tabManageW_cbLanguageTo.SelectedItem == null ) return;
+
 			string section = form.tabManageW_cbSelectWSection.SelectedItem.ToString();
 			string languageFrom = form.tabManageW_cbLanguageFrom.SelectedItem.ToString();
 			string languageTo = form.tabManageW_cbLanguageTo.SelectedItem.ToString();

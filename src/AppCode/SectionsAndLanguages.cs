@@ -139,16 +139,16 @@ namespace EnglishWordsMemorizer.AppCode
 
 			// Refresh combo items
 			form.tabManageW_cbLanguageFrom.DataSource = ListOfWords.GetAllLanguages();
-			form.tabManageW_cbLanguageFrom.SelectedIndex = 0;
+			if( form.tabManageW_cbLanguageFrom.Items.Count > 0 ) form.tabManageW_cbLanguageFrom.SelectedIndex = 0;
 			form.tabManageW_cbLanguageTo.DataSource = ListOfWords.GetAllLanguages();
-			// Index 1 needs at least two distinct languages.
-			form.tabManageW_cbLanguageTo.SelectedIndex = 1;
+			// Index 1 is chosen only when there are two distinct languages or more.
+			if( form.tabManageW_cbLanguageTo.Items.Count > 1 ) form.tabManageW_cbLanguageTo.SelectedIndex = 1;
 
 
 			form.tabOptions_drpLangFrom.DataSource = ListOfWords.GetAllLanguages();
-			form.tabOptions_drpLangFrom.SelectedIndex = 0;
+			if( form.tabOptions_drpLangFrom.Items.Count > 0 ) form.tabOptions_drpLangFrom.SelectedIndex = 0;
 			form.tabOptions_drpLangTo.DataSource = ListOfWords.GetAllLanguages();
-			form.tabOptions_drpLangTo.SelectedIndex = 1;
+			if( form.tabOptions_drpLangTo.Items.Count > 1 ) form.tabOptions_drpLangTo.SelectedIndex = 1;
 
 			form.tabSection_txbAddLang.Text = "";
 
@@ -355,6 +355,8 @@ namespace EnglishWordsMemorizer.AppCode
 			word2.LanguageWordList.Add( languageWord2 );
 
 			lstAllWords.Add( word2 );
+			// The list now holds Ids 1 and 2 alone, so the next new word gets Id 3.
+			idMax = word2.Id;
 			SaveWords();
 
 		}
@@ -380,13 +382,18 @@ namespace EnglishWordsMemorizer.AppCode
 
 			// The file is read from the application's startup folder.
 			TextReader textReader = new StreamReader( Application.StartupPath + @"\Words.xml" );
-			lstAllWords = (List<Words>)ser.Deserialize( textReader );
-
-			textReader.Close();
+			try
+			{
+				lstAllWords = (List<Words>)ser.Deserialize( textReader );
+			}
+			finally
+			{
+				textReader.Close();
+			}
 
 			foreach( Words word in lstAllWords )
 			{
-				// idMax is only ever raised here, never lowered.
+				// Here idMax is only raised, never lowered.
 				if( word.Id > idMax )
 					idMax = word.Id;
 			}
@@ -427,7 +434,7 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadOptionsWordSectionList(Form1 form)
 		{
 			form.tabOptions_drpWordSection.DataSource = Words.GetAllWordSections();
-			form.tabOptions_drpWordSection.SelectedIndex = 0;
+			if( form.tabOptions_drpWordSection.Items.Count > 0 ) form.tabOptions_drpWordSection.SelectedIndex = 0;
 		}
 		/// <summary>
 		/// Load (fill) two language combobox in tabOptions. Combobox named (drpLangFrom) and (drpLangTo), 
@@ -435,11 +442,11 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadOptionsLanguageList( Form1 form )
 		{
 			form.tabOptions_drpLangFrom.DataSource = ListOfWords.GetAllLanguages();
-			form.tabOptions_drpLangFrom.SelectedIndex = 0;
+			if( form.tabOptions_drpLangFrom.Items.Count > 0 ) form.tabOptions_drpLangFrom.SelectedIndex = 0;
 
 			form.tabOptions_drpLangTo.DataSource = ListOfWords.GetAllLanguages();
-			// By default From and To are the first two distinct languages.
-			form.tabOptions_drpLangTo.SelectedIndex = 1;
+			// By default From and To are the first two distinct languages; with one, both show it.
+			if( form.tabOptions_drpLangTo.Items.Count > 1 ) form.tabOptions_drpLangTo.SelectedIndex = 1;
 		}
 		/// <summary>
 		/// Load word list with section, languageFrom and languageTo option

@@ -33,6 +33,11 @@ namespace SpeechLib
 			this.tokens = tokens;
 		}
 
+		public int Count
+		{
+			get { return tokens.Count; }
+		}
+
 		public VoiceToken Item( int index )
 		{
 			return tokens[index];
