@@ -394,7 +394,7 @@ namespace EnglishWordsMemorizer
             this.btnInstallScreenSaver.TabIndex = 17;
             this.btnInstallScreenSaver.Text = "Install/Update ScreenSaver";
             this.btnInstallScreenSaver.UseVisualStyleBackColor = true;
-            this.btnInstallScreenSaver.Click += new System.EventHandler(this.button1_Click);
+            this.btnInstallScreenSaver.Click += new System.EventHandler(this.btnInstallScreenSaver_Click);
             // 
             // tabOptions_btnUpdate
             // 

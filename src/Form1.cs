@@ -312,7 +312,7 @@ namespace EnglishWordsMemorizer
             Application.Exit();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnInstallScreenSaver_Click(object sender, EventArgs e)
         {
             string path = Application.StartupPath;
             // StartupPath may or may not end with a separator, so one is added only when it is

@@ -118,7 +118,7 @@ namespace EnglishWordsMemorizer
 			this.btnMicr.Size = new System.Drawing.Size(21, 22);
 			this.btnMicr.TabIndex = 10;
 			this.btnMicr.TabStop = false;
-			this.btnMicr.Click += new System.EventHandler(this.notifivation_btnMicr_Click);
+			this.btnMicr.Click += new System.EventHandler(this.btnMicr_Click);
 
 			/* pictureBox1 */
 			this.pictureBox1.Image = global::EnglishWordsMemorizer.Resource1.BG1;

@@ -48,7 +48,7 @@ namespace EnglishWordsMemorizer
 		/// <summary>
 		/// On click Micro button, then speaking English expression
 		/// </summary>
-		private void notifivation_btnMicr_Click( object sender, EventArgs e )
+		private void btnMicr_Click( object sender, EventArgs e )
 		{
 			SpeechLib.SpVoice speechVoice = new SpeechLib.SpVoiceClass();
 			SpeechLib.SpFileStream speechFile = new SpeechLib.SpFileStreamClass();

@@ -63,7 +63,7 @@ public class TrayAndPopupTests
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
             Console.SetOut(output);
-            try { Ui.Call(popup, "notifivation_btnMicr_Click"); }
+            try { Ui.Call(popup, "btnMicr_Click"); }
             finally { Console.SetOut(console); }
             Assert.Contains("sun", output.ToString());
 
@@ -124,9 +124,9 @@ public class TrayAndPopupTests
         File.Delete(built);
         using (Form1 form = Ui.Start())
         {
-            Assert.Equal("Installation failed!", Ui.Answer(DialogResult.OK, () => Ui.Call(form, "button1_Click")));
+            Assert.Equal("Installation failed!", Ui.Answer(DialogResult.OK, () => Ui.Call(form, "btnInstallScreenSaver_Click")));
             File.WriteAllText(built, "screensaver");
-            Assert.Equal("Installation successful!", Ui.Answer(DialogResult.OK, () => Ui.Call(form, "button1_Click")));
+            Assert.Equal("Installation successful!", Ui.Answer(DialogResult.OK, () => Ui.Call(form, "btnInstallScreenSaver_Click")));
             Assert.Equal("screensaver", File.ReadAllText(installed));
             Assert.Equal("Uninstall successful!", Ui.Answer(DialogResult.OK, () => Ui.Call(form, "btnUninstallScreenSaver_Click")));
             Assert.False(File.Exists(installed));
