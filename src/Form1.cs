@@ -113,7 +113,7 @@ namespace EnglishWordsMemorizer
             DialogResult result = MessageBox.Show("Are you sure you want to remove word?", "",
             MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            if (result.ToString() == "Yes")
+            if (result == DialogResult.Yes)
             {
                 foreach (DataGridViewRow selectedRow in tabManageW_dataGridView.SelectedRows)
                 {
@@ -212,7 +212,7 @@ namespace EnglishWordsMemorizer
             DialogResult result = MessageBox.Show("Are you sure you want to remove this section with all words?", "",
             MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            if (result.ToString() == "Yes")
+            if (result == DialogResult.Yes)
             {
                 foreach (DataGridViewRow selectedRow in tabSection_gridView.SelectedRows)
                 {
@@ -253,7 +253,7 @@ namespace EnglishWordsMemorizer
             DialogResult result = MessageBox.Show("Are you sure you want to remove this language with all words?", "",
             MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            if (result.ToString() == "Yes")
+            if (result == DialogResult.Yes)
             {
                 string removeLang = tabSection_tbxRemoveLanguage.Text;
                 List<string> languages = ListOfWords.GetAllLanguages();
