@@ -300,8 +300,7 @@ namespace EnglishWordsMemorizer
 
         private void menuPractice_Click(object sender, EventArgs e)
         {
-            frmKnowledgeChecker frmKnowledgeChecker = new frmKnowledgeChecker();
-            frmKnowledgeChecker.Show();
+            new frmKnowledgeChecker().Show();
         }
 
         private void menuExit_Click(object sender, EventArgs e)

@@ -51,7 +51,6 @@ namespace EnglishWordsMemorizer
 		private void btnMicr_Click( object sender, EventArgs e )
 		{
 			SpeechLib.SpVoice speechVoice = new SpeechLib.SpVoiceClass();
-			SpeechLib.SpFileStream speechFile = new SpeechLib.SpFileStreamClass();
 
 			// The second voice where there is one, else the only one.
 			var voices = speechVoice.GetVoices( "", "" );

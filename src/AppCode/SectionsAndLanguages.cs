@@ -19,8 +19,6 @@ namespace EnglishWordsMemorizer.AppCode
 		public void LoadSectionList( Form1 form )
 		{
 			//Tab Section
-			string id = null;
-
 			// Clearing first means a repeated load starts from an empty grid.
 			form.tabSection_gridView.Columns.Clear();
 
@@ -32,12 +30,10 @@ namespace EnglishWordsMemorizer.AppCode
 				// SaveSectionsIntoXML reads cells by these positions.
 				form.tabSection_gridView.Columns.Add( "id", "id" ); // add new column to table that already exists
 				form.tabSection_gridView.Columns[0].Visible = false; // hide column 'id'
-				form.tabSection_gridView.Columns.Add( id, id ); // add new column to table that already exists
-
-				List<Words> wordToCheck = ListOfWords.lstAllWords;
+				form.tabSection_gridView.Columns.Add( "section", "" ); // add new column to table that already exists
 
 				List<String> lstSection = new List<string>();
-				foreach( Words word in wordToCheck )
+				foreach( Words word in ListOfWords.lstAllWords )
 				{
 					// One row per distinct section, carrying the Id of the first word found in it.
 					// Words of a new language have no section.
@@ -215,8 +211,7 @@ namespace EnglishWordsMemorizer.AppCode
 			// get List of sections
 			List<string> listOfSections = new List<string>();
 
-			List<Words> wordToCheck = ListOfWords.lstAllWords;
-			foreach( Words word in wordToCheck )
+			foreach( Words word in ListOfWords.lstAllWords )
 			{
 				// Distinct sections in first-seen order, compared with case. Words of a new
 				// language have no section.
@@ -453,8 +448,7 @@ namespace EnglishWordsMemorizer.AppCode
 		/// </summary>
 		public void LoadOptionsWordList( Form1 form )
 		{
-			string section = null;
-			section = form.tabOptions_drpWordSection.Text;
+			string section = form.tabOptions_drpWordSection.Text;
 			// Kept static so NotificationForm can read the chosen pair.
 			languageFrom = form.tabOptions_drpLangFrom.Text;
 			languageTo = form.tabOptions_drpLangTo.Text;

@@ -83,12 +83,4 @@ namespace SpeechLib
 			return 0;
 		}
 	}
-
-	public interface SpFileStream
-	{
-	}
-
-	public class SpFileStreamClass : SpFileStream
-	{
-	}
 }
